@@ -1,0 +1,93 @@
+using Prilavel.Contents;
+using Prilavel.Tools;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace Prilavel.Catalog.Publisher.Updater
+{
+    public class Updater
+    {
+        private HashSet<string> _processNames = new HashSet<string>
+        {
+            "Prilavel.Catalog.Publisher",
+            "Prilavel.Catalog.PublisherLight"
+        };
+
+        private IHttpRequester _requester;
+
+        public Action<int> OnUpdate { get; set; }
+        public Func<bool> OnRequireCloseOpenProcess { get; set; }
+
+        public Updater(IHttpRequester requester, string baseDirectory)
+        {
+            Apps.Initialize(baseDirectory);
+            _requester = requester;
+        }
+
+        public async Task<bool> Update()
+        {
+            try
+            {
+                foreach (var app in Apps.All)
+                {
+                    var hasUpdate = await app.HasUpdate(_requester);
+                    OnUpdate?.Invoke(1);
+
+                    if (hasUpdate)
+                    {
+                        VerifyOpenProcess();
+                        await app.Update(_requester);
+                    }
+
+                    OnUpdate?.Invoke(1);
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        public void VerifyOpenProcess() 
+        {
+            var runningProcesses = Process.GetProcesses();
+            var isRunning = runningProcesses.Any(p => _processNames.Contains(p.ProcessName));
+            if (!isRunning)
+                return;
+
+            if (OnRequireCloseOpenProcess == null)
+            {
+                KillProcesses();
+                return;
+            }
+
+            var shouldKill = OnRequireCloseOpenProcess();
+            if (shouldKill)
+            {
+                KillProcesses();
+                return;
+            }
+
+            throw new Exception("Cannot update while processes are open.");
+        }
+
+        public void KillProcesses() 
+        {
+            var allProcesses = Process.GetProcesses();
+            foreach (var process in allProcesses)
+                if (_processNames.Contains(process.ProcessName))
+                    process.Kill();
+        }
+
+        public Task ContinuousUpdateCheck(TimeSpan interval, string appName)
+        {
+            var app = Apps.GetByName(appName);
+            return app.ContinuousUpdateCheck(interval, _requester);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+namespace Prilavel.Tools
+{
+    public class TokenReplaceList : List<TokenReplace>
+    {
+        public void Add(string text, string replacement)
+        {
+            // The entry is dropped only when both text and replacement are blank.
+            if(string.IsNullOrWhiteSpace(text) && string.IsNullOrWhiteSpace(replacement))
+                return;
+
+            base.Add(new TokenReplace(text, replacement));
+        }
+
+        private TokenReplace GetFirstToken()
+        {
+            TokenReplace result = null;
+            var index = int.MaxValue;
+
+            foreach (var token in this)
+            {
+                // Index -1 means the token no longer occurs; the earliest match wins, and on ties
+                // the first added.
+                if(token.Index != -1 && token.Index < index)
+                {
+                    index = token.Index;
+                    result = token;
+                }
+            }
+
+            return result;
+        }
+
+        public string Replace(string text)
+        {
+            var builder = new StringBuilder();
+            // Matching uses the lowered text, so token texts must be lowercase to match at all.
+            var lower = text.ToLower();
+
+            foreach (var token in this)
+            {
+                // An empty token text matches at 0 on every search and never lets the loop end.
+                token.Index = lower.IndexOf(token.Text);
+            }
+
+            var offset = 0;
+            TokenReplace next;
+
+            while ((next = GetFirstToken()) != null)
+            {
+                if (offset < next.Index)
+                {
+                    builder.Append(text, offset, next.Index - offset);
+                    offset = next.Index;
+                }
+
+                builder.Append(next.Replacement);
+                // Skips the matched text; a later token starting inside it is then copied from
+                // offset on the next pass.
+                offset += next.Text.Length;
+
+                next.Index = lower.IndexOf(next.Text, offset);
+            }
+
+            if (offset < text.Length)
+            {
+                builder.Append(text, offset, text.Length - offset);
+            }
+
+            return builder.ToString();
+        }
+    }
+}
