@@ -1,4 +1,5 @@
 using Prilavel.Contents;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 
@@ -12,17 +13,19 @@ namespace Prilavel.Catalog.Publisher.Updater
 
         public static void Initialize(string baseDirectory)
         {
+            var updateServer = ConfigurationManager.AppSettings["UpdateServerUrl"] ?? "https://downloads.example/statics-deploy/";
+
             Demo = new App
             {
                 Name = "Demo",
-                UpdateUrl = "https://downloads.example/statics-deploy/PublisherDemo.zip",
+                UpdateUrl = updateServer + "PublisherDemo.zip",
                 Repository = new DiskRepository(Path.Combine(baseDirectory, "Demo"), null)
             };
 
             Prod = new App
             {
                 Name = "Prod",
-                UpdateUrl = "https://downloads.example/statics-deploy/Publisher.zip",
+                UpdateUrl = updateServer + "Publisher.zip",
                 Repository = new DiskRepository(Path.Combine(baseDirectory, "Prod"), null)
             };
         }

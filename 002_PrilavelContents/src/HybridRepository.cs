@@ -169,11 +169,11 @@ namespace Prilavel.Contents
 
             var secondaryResult = _secondary.GetStream(name);
 
-            // The same stream is saved to the primary and then returned. The save rewinds it but
-            // leaves it at its end, so the caller may need to rewind it before reading.
+            // The same stream is saved to the primary, then rewound and returned.
             if (secondaryResult != null)
             {
                 _primary.Save(secondaryResult, name);
+                secondaryResult.Position = 0;
             }
 
             return secondaryResult;
@@ -268,9 +268,13 @@ namespace Prilavel.Contents
             return _primary.GetBaseUrl();
         }
 
+        /// <summary>
+        /// Like ListNames, this goes to the secondary, so it includes files never copied to the
+        /// primary.
+        /// </summary>
         public PrilavelFileInfo[] GetFilesInfo(string dirName)
         {
-            throw new NotImplementedException();
+            return _secondary.GetFilesInfo(dirName);
         }
 
         public Dictionary<string, Stream> GetDirectoryFiles(string dirName)

@@ -177,11 +177,11 @@ namespace Prilavel.Contents
 			// Clean folder
 			if (newFolder != null)
 			{
-				var dir = new S3DirectoryInfo(_client, _bucket, newFolder);
+				var dir = GetDirectory(newFolder);
 
 				if (dir.Exists)
 				{
-					dir.Delete();
+					dir.Delete(true);
 				}
 			}
 
@@ -375,16 +375,7 @@ namespace Prilavel.Contents
 
 		public PrilavelFileInfo[] GetFilesInfo(string dirName)
 		{
-			S3DirectoryInfo dir;
-
-			if (string.IsNullOrEmpty(dirName))
-			{
-				dir = new S3DirectoryInfo(_client, _bucket);
-			}
-			else
-			{
-				dir = new S3DirectoryInfo(_client, _bucket, dirName);
-			}
+			var dir = GetDirectory(dirName);
 
 			return dir.GetFiles().Select(i => new PrilavelFileInfo(i)).ToArray();
 		}
@@ -405,7 +396,7 @@ namespace Prilavel.Contents
 				return null;
 			}
 
-			var dir = new S3DirectoryInfo(_client, _bucket, dirName);
+			var dir = GetDirectory(dirName);
 
 			if (!dir.Exists)
 			{
@@ -435,11 +426,11 @@ namespace Prilavel.Contents
 
 		public void DeleteDirectory(string name)
 		{
-			var dir = new S3DirectoryInfo(_client, _bucket, name);
+			var dir = GetDirectory(name);
 
 			if (dir.Exists)
 			{
-				dir.Delete();
+				dir.Delete(true);
 			}
 		}
 
@@ -547,6 +538,24 @@ namespace Prilavel.Contents
 			}
 
 			return newFolder + '/' + name;
+		}
+
+		/// <summary>
+		/// S3DirectoryInfo takes the real bucket name, so the path in the bucket field goes into
+		/// the key, as ListNames sends it.
+		/// </summary>
+		private S3DirectoryInfo GetDirectory(string dirName)
+		{
+			var index = _bucket.IndexOf("/");
+
+			if (index < 0)
+			{
+				return new S3DirectoryInfo(_client, _bucket, dirName);
+			}
+
+			var prefix = _bucket.Substring(index + 1);
+
+			return new S3DirectoryInfo(_client, _bucket.Substring(0, index), string.IsNullOrEmpty(dirName) ? prefix : prefix + "/" + dirName);
 		}
 
 		private PutObjectRequest GetPutRequest(Stream stream, string newFolder, string name)

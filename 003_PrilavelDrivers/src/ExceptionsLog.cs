@@ -26,7 +26,7 @@ namespace Prilavel.Drivers
             _connection = connection;
         }
 
-        public static void SaveException(Exception ex, string url = null, params string[] aditionalInfo)
+        public static void SaveException(this Exception ex, string url = null, params string[] aditionalInfo)
         {
             try
             {

@@ -2,6 +2,7 @@ using System.Linq;
 using Prilavel.Tools;
 using System;
 using System.Net.Http;
+using System.Web;
 
 namespace Prilavel.Drivers
 {
@@ -32,6 +33,16 @@ namespace Prilavel.Drivers
                 return null;
 
             return item[cookieName].Value;
+        }
+
+        /// <summary>
+        /// The client address that the ASP.NET host hands in with the request; null when none.
+        /// </summary>
+        public string GetIp()
+        {
+            object context;
+            _source.Properties.TryGetValue("MS_HttpContext", out context);
+            return (context as HttpContextBase)?.Request.UserHostAddress;
         }
 
         public string GetRegion()

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 
@@ -23,6 +24,11 @@ namespace Prilavel.Tools
 					kvp.Value.Close();
 				}
 			}
+		}
+
+		public static bool EqualsIgnoreCase(this string self, string other)
+		{
+			return string.Equals(self, other, StringComparison.OrdinalIgnoreCase);
 		}
 	}
 }

@@ -38,7 +38,7 @@ namespace Prilavel.Tools
         public string Replace(string text)
         {
             var builder = new StringBuilder();
-            // Matching uses the lowered text, so token texts must be lowercase to match at all.
+            // Matching uses the lowered text; TokenReplace keeps its text lowercase, so case is ignored.
             var lower = text.ToLower();
 
             foreach (var token in this)

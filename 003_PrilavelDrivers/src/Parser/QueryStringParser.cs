@@ -404,9 +404,11 @@ namespace Prilavel.Drivers.Parser
             {
                 index++;
                 exp = ReadExpression(tokens, ref index);
-                // If the input ends right after the inner expression, tokens[index] is out of
-                // range and throws an ArgumentOutOfRangeException instead of
-                // InvalidQueryStringException.
+                if (index >= tokens.Count)
+                {
+                    throw new InvalidQueryStringException("Expecting delimiter ')', found end of command");
+                }
+
                 if (tokens[index].Type == TokenType.Delimiter && tokens[index].Value == ")")
                 {
                     index++;
@@ -563,8 +565,11 @@ namespace Prilavel.Drivers.Parser
             {
                 index++;
                 fnc.Params.Add(ReadExpression(tokens, ref index));
-                // If the input ends after an argument that follows a comma, this index is out of
-                // range and throws ArgumentOutOfRangeException.
+                if (index >= tokens.Count)
+                {
+                    throw new InvalidQueryStringException("Unexpected end of command");
+                }
+
                 next = tokens[index];
             }
 
@@ -613,7 +618,7 @@ namespace Prilavel.Drivers.Parser
             if (ReadDelimiter(value, ref index, out token))
             {
                 // Spaces are delimiters but are not emitted. A trailing space recurses with index
-                // at the end, finds nothing to read, and throws.
+                // at the end, finds nothing to read, and throws InvalidQueryStringException.
                 return token.Value == " " ? ReadToken(value, ref index) : token;
             }
 
@@ -662,7 +667,11 @@ namespace Prilavel.Drivers.Parser
         {
             var i = index;
             token = new Token() { Value = "", Type = TokenType.Number };
-            // An empty string throws here, but ReadTokens never calls this with index at the end.
+            if (value == null || index >= value.Length)
+            {
+                return false;
+            }
+
             if (value.ElementAt(index) == '-')
             {
                 token.Value += "-";
@@ -694,7 +703,7 @@ namespace Prilavel.Drivers.Parser
             {
                 token.Value += "E";
                 index++;
-                if (value.ElementAt(index) == '-')
+                if (index < value.Length && value.ElementAt(index) == '-')
                 {
                     token.Value += "-";
                     index++;
