@@ -13,7 +13,7 @@ namespace Prilavel.Drivers
         {
             var result = new SendGridMessage();
             result.SetFrom(GetEmailAddress(message.From));
-            result.SetSubject(message.Subject);
+            result.Subject = message.Subject;
 
             if (message.To.Count > 0)
                 result.AddTos(message.To.Select(GetEmailAddress).ToList());
