@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using Prilavel.Contents;
 using Prilavel.Tools;
 using Xunit;
@@ -107,6 +105,22 @@ namespace Prilavel.Tests
             Assert.False(store.FileExists("set/sub/deep.txt"));
         }
 
+        /// <summary>
+        /// S3 and Azure alike: a missing name reads as an empty array or null, and links go
+        /// through the CDN, a link passed back in unchanged.
+        /// </summary>
+        private void CloudStoreRules(IRepository store)
+        {
+            SaveIntoFolderLeavesOnlyTheNewFiles(store);
+            Assert.Empty(store.GetBytes("missing.txt"));
+            Assert.Null(store.GetText("missing.txt"));
+            Assert.Null(store.GetStream("missing.txt"));
+
+            var link = store.GetLink("img/a b.png");
+            Assert.Equal("https://cdn.prilavel.com/" + _path + "/img/a%20b.png", link);
+            Assert.Equal(link, store.GetLink(link));
+        }
+
         [Fact]
         public void DiskRepositoryStoresFiles()
         {
@@ -132,15 +146,7 @@ namespace Prilavel.Tests
         {
             var store = Factory(RepositoryType.S3).Create(_path);
             StoreJob(store);
-            SaveIntoFolderLeavesOnlyTheNewFiles(store);
-
-            Assert.Empty(store.GetBytes("missing.txt"));
-            Assert.Null(store.GetText("missing.txt"));
-            Assert.Null(store.GetStream("missing.txt"));
-
-            var link = store.GetLink("img/a b.png");
-            Assert.Equal("https://cdn.prilavel.com/" + _path + "/img/a%20b.png", link);
-            Assert.Equal(link, store.GetLink(link));
+            CloudStoreRules(store);
             Assert.Equal("https://s3.amazonaws.com/prilavel/" + _path + "/a.png", Factory(RepositoryType.S3, false).Create(_path).GetLink("a.png"));
             Assert.Equal("https://s3.amazonaws.com/prilavel/" + _path + "/a.png", Factory(RepositoryType.S3).Create(_path, useCdn: false).GetLink("a.png"));
         }
@@ -150,15 +156,7 @@ namespace Prilavel.Tests
         {
             var store = Factory(RepositoryType.Azure).Create(_path);
             StoreJob(store);
-            SaveIntoFolderLeavesOnlyTheNewFiles(store);
-
-            Assert.Empty(store.GetBytes("missing.txt"));
-            Assert.Null(store.GetText("missing.txt"));
-            Assert.Null(store.GetStream("missing.txt"));
-
-            var link = store.GetLink("img/a b.png");
-            Assert.Equal("https://cdn.prilavel.com/" + _path + "/img/a%20b.png", link);
-            Assert.Equal(link, store.GetLink(link));
+            CloudStoreRules(store);
 
             // A path with a "/" is a container and a prefix; without the CDN links point at the
             // container itself.
@@ -168,14 +166,6 @@ namespace Prilavel.Tests
             Assert.Null(store.GetText("n.txt"));
             Assert.Equal("in", store.GetText("inner/n.txt"));
             Assert.Equal("http://127.0.0.1:10000/devstoreaccount1/" + _path + "/inner/n.txt", nested.GetLink("n.txt"));
-        }
-
-        private static void WaitFor(Func<bool> condition)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!condition() && watch.Elapsed < TimeSpan.FromSeconds(10))
-                Thread.Sleep(20);
-            Assert.True(condition());
         }
 
         [Fact]
@@ -207,7 +197,7 @@ namespace Prilavel.Tests
             Assert.Equal(new[] { "b.txt", "l.txt", "s.txt", "z.zip" }, store.GetFilesInfo("").Select(i => i.Name).OrderBy(n => n));
 
             Assert.Equal("https://secondary.example/l.txt", store.GetLink("l.txt"));
-            WaitFor(() => primary.FileExists("l.txt"));
+            DriversTests.WaitFor(() => primary.FileExists("l.txt"));
             Assert.Equal("https://primary.example/l.txt", store.GetLink("l.txt"));
             Assert.Equal("http://elsewhere.example/x", store.GetLink("http://elsewhere.example/x"));
         }

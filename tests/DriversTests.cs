@@ -37,7 +37,7 @@ namespace Prilavel.Tests
             public override HttpRequestBase Request => new HostRequest();
         }
 
-        private static void WaitFor(Func<bool> condition)
+        internal static void WaitFor(Func<bool> condition)
         {
             var watch = Stopwatch.StartNew();
             while (!condition() && watch.Elapsed < TimeSpan.FromSeconds(10))
