@@ -75,28 +75,47 @@ namespace Prilavel.Tests
             Assert.Equal("content of demo.txt", Read("Demo", "demo.txt"));
             Assert.Equal("content of sub/b.txt", Read("Demo", "sub/b.txt"));
             Assert.Equal("content of sub/deeper/c.txt", Read("Prod", "sub/deeper/c.txt"));
-            Assert.True(long.Parse(Read("Prod", "UpdateTime.txt")) > DateTime.Now.AddMinutes(-1).Ticks);
+            Assert.True(long.Parse(Read("Prod", "UpdateTime.txt")) > DateTime.UtcNow.AddMinutes(-1).Ticks);
         }
 
+        /// <summary>
+        /// Run in a time zone other than UTC (Mono reads TZ again once the cache is cleared).
+        /// </summary>
         [Fact]
         public async Task UpdateDownloadsOnlyNewerZips()
         {
-            Serve("PublisherDemo.zip", DateTime.UtcNow.AddHours(-1), "old.txt", "sub/b.txt");
-            Serve("Publisher.zip", DateTime.UtcNow.AddHours(-1), "prod.txt");
-            var steps = new List<int>();
-            var updater = new Updater(new HttpRequester(), _base) { OnUpdate = steps.Add };
-            using (StartServer())
+            var zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
+            TimeZoneInfo.ClearCachedData();
+            try
             {
-                Assert.True(await updater.Update());
-                Assert.Equal(new[] { 1, 1, 1, 1 }, steps);
-                Assert.Equal(2, _downloads);
+                Serve("PublisherDemo.zip", DateTime.UtcNow.AddHours(-1), "old.txt", "sub/b.txt");
+                Serve("Publisher.zip", DateTime.UtcNow.AddHours(-1), "prod.txt");
+                var steps = new List<int>();
+                var updater = new Updater(new HttpRequester(), _base) { OnUpdate = steps.Add };
+                using (StartServer())
+                {
+                    Assert.True(await updater.Update());
+                    Assert.Equal(new[] { 1, 1, 1, 1 }, steps);
+                    Assert.Equal(2, _downloads);
+                    Assert.InRange(Apps.Demo.GetUpdateTime().Value, DateTime.UtcNow.AddMinutes(-1), DateTime.UtcNow);
 
-                Assert.True(await updater.Update());
-                Assert.Equal(2, _downloads);
+                    Assert.True(await updater.Update());
+                    Assert.Equal(2, _downloads);
 
-                Serve("PublisherDemo.zip", DateTime.UtcNow.AddMinutes(1), "new.txt");
-                Assert.True(await updater.Update());
-                Assert.Equal(3, _downloads);
+                    Serve("PublisherDemo.zip", DateTime.UtcNow.AddMinutes(1), "new.txt");
+                    Assert.True(await updater.Update());
+                    Assert.Equal(3, _downloads);
+
+                    // A broken download leaves the installed files in place.
+                    _zips["PublisherDemo.zip"] = Tuple.Create(Encoding.UTF8.GetBytes("not a zip"), DateTime.UtcNow.AddMinutes(2));
+                    Assert.False(await updater.Update());
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
             }
 
             Assert.False(File.Exists(Path.Combine(_base, "Demo", "old.txt")));

@@ -25,7 +25,7 @@ namespace Prilavel.Catalog.Publisher.Updater
 
         public void SetUpdateTime() 
         {
-            Repository.Save(DateTime.Now.Ticks.ToString(), "UpdateTime.txt");
+            Repository.Save(DateTime.UtcNow.Ticks.ToString(), "UpdateTime.txt");
         }
 
         public async Task<bool> HasUpdate(IHttpRequester requester)
@@ -38,17 +38,18 @@ namespace Prilavel.Catalog.Publisher.Updater
             if (!webTime.HasValue)
                 return true;
 
-            return webTime.Value > localTime.Value;
+            return webTime.Value.ToUniversalTime() > localTime.Value;
         }
 
         public async Task Update(IHttpRequester requester)
         {
             using (var stream = await requester.GetStream(UpdateUrl))
             {
+                var files = CompressorHelper.Decompress(stream, true);
+
                 foreach (var name in Repository.ListNames(""))
                     Repository.DeleteFile(name);
 
-                var files = CompressorHelper.Decompress(stream, true);
                 Repository.Save(files);
 
                 SetUpdateTime();

@@ -81,7 +81,10 @@ namespace Prilavel.Catalog.Publisher.Updater
             var allProcesses = Process.GetProcesses();
             foreach (var process in allProcesses)
                 if (_processNames.Contains(process.ProcessName))
+                {
                     process.Kill();
+                    process.WaitForExit();
+                }
         }
 
         public Task ContinuousUpdateCheck(TimeSpan interval, string appName)
