@@ -78,6 +78,7 @@ namespace Prilavel.Tests
 
             store.SaveCompressed(Encoding.UTF8.GetBytes("{}"), "g", "data.json", "zip");
             Assert.Equal("{}", Read(store.GetDecompressed("g/data.zip")["data.json"]));
+            Assert.Equal(new[] { "a.txt", "b.json" }, store.ListNames("f").OrderBy(n => n));
 
             var bytes = Encoding.UTF8.GetBytes("by content");
             var name = store.SaveAsMD5(bytes, "m-", "bin");
@@ -189,6 +190,8 @@ namespace Prilavel.Tests
             Assert.Equal("bytes", primary.GetText("b.txt"));
             Assert.Equal("text", primary.GetText("dir", "t.txt"));
             Assert.True(primary.FileExists("z.zip"));
+            Assert.Null(store.GetDecompressed("none.zip"));
+            Assert.False(primary.FileExists("none.zip"));
 
             store.Save("written", "w.txt");
             Assert.Equal("written", store.GetText("w.txt"));
@@ -197,8 +200,8 @@ namespace Prilavel.Tests
             Assert.Equal(new[] { "b.txt", "l.txt", "s.txt", "z.zip" }, store.GetFilesInfo("").Select(i => i.Name).OrderBy(n => n));
 
             Assert.Equal("https://secondary.example/l.txt", store.GetLink("l.txt"));
-            DriversTests.WaitFor(() => primary.FileExists("l.txt"));
-            Assert.Equal("https://primary.example/l.txt", store.GetLink("l.txt"));
+            DriversTests.WaitFor(() => store.GetLink("l.txt") == "https://primary.example/l.txt");
+            Assert.Equal("linked", primary.GetText("l.txt"));
             Assert.Equal("http://elsewhere.example/x", store.GetLink("http://elsewhere.example/x"));
         }
 

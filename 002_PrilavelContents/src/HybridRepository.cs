@@ -20,6 +20,11 @@ namespace Prilavel.Contents
         /// </summary>
         private static readonly ConcurrentDictionary<string, Object> _locks = new ConcurrentDictionary<string, Object>();
 
+        /// <summary>
+        /// The names whose background copy into the primary has not finished yet.
+        /// </summary>
+        private static readonly ConcurrentDictionary<string, bool> _copying = new ConcurrentDictionary<string, bool>();
+
         private readonly IRepository _primary;
         private readonly IRepository _secondary;
 
@@ -235,11 +240,18 @@ namespace Prilavel.Contents
             {
                 try
                 {
+                    // A name whose copy is still running links to the secondary until it is done.
+                    if (_copying.ContainsKey(name))
+                    {
+                        return _secondary.GetLink(name);
+                    }
+
                     // When the primary does not have the file, the copy from the secondary runs in
                     // the background and the link points to the secondary. The caller is not kept
                     // waiting for the copy, and later calls get the primary's link.
                     if (!_primary.FileExists(name))
                     {
+                        _copying.TryAdd(name, true);
                         Task.Run(() =>
                         {
                             using (var stream = _secondary.GetStream(name))
@@ -249,7 +261,7 @@ namespace Prilavel.Contents
                                     _primary.Save(stream, name);
                                 }
                             }
-                        });
+                        }).ContinueWith(task => _copying.TryRemove(name, out _));
 
                         return _secondary.GetLink(name);
                     }
@@ -305,6 +317,11 @@ namespace Prilavel.Contents
 
             using (var compressed = _secondary.GetStream(name))
             {
+                if (compressed == null)
+                {
+                    return null;
+                }
+
                 _primary.Save(compressed, name);
             }
 

@@ -472,7 +472,7 @@ namespace Prilavel.Contents
 
 		/// <summary>
 		/// The bucket field may contain a "/path". It is split so that the real bucket name and the
-		/// key prefix are sent separately.
+		/// key prefix, with the folder, are sent separately.
 		/// </summary>
 		public List<string> ListNames(string folder)
 		{
@@ -484,7 +484,7 @@ namespace Prilavel.Contents
 			if (index >= 0)
 			{
 				bucket = _bucket.Substring(0, index);
-				prefix = _bucket.Substring(index + 1);
+				prefix = _bucket.Substring(index + 1) + "/";
 			}
 			else
 			{
@@ -495,7 +495,7 @@ namespace Prilavel.Contents
 			var request = new ListObjectsRequest
 			{
 				BucketName = bucket,
-				Prefix = prefix,
+				Prefix = string.IsNullOrEmpty(folder) ? prefix : prefix + folder.TrimEnd('/') + "/",
 			};
 
 			var list = new List<string>();
