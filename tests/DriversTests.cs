@@ -163,31 +163,31 @@ namespace Prilavel.Tests
             Assert.Equal("wrapped " + message, records.Items.Last().Subject);
         }
 
-        [Fact]
-        public void EmailLogWritesToTheConsoleWhileDebugging()
+        private class Mails : IEmailClient
         {
-            var output = new StringWriter();
-            var console = Console.Out;
-            var message = "mail failure " + Guid.NewGuid();
-            Console.SetOut(output);
-            try
-            {
-                EmailLog.Initialize("tests", "dev", null);
-                EmailLog.SendLogEmail("Nightly report", "a@mail.example;b@mail.example", "line one");
-                EmailLog.SendLogEmail(new Exception(message), "first");
-                EmailLog.SendLogEmail(new Exception(message), "second");
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
+            public readonly List<MailMessage> Sent = new List<MailMessage>();
+            public void Send(MailMessage message) => Sent.Add(message);
+            public Task SendAsync(MailMessage message) { Send(message); return Task.CompletedTask; }
+        }
 
-            var text = output.ToString();
-            Assert.StartsWith("Nightly report" + Environment.NewLine + "Source: tests" + Environment.NewLine + "dev" + Environment.NewLine, text);
-            Assert.Contains("line one", text);
-            Assert.Contains(message + Environment.NewLine, text);
-            Assert.Contains("first", text);
-            Assert.DoesNotContain("second", text);
+        [Fact]
+        public void EmailLogSendsNotices()
+        {
+            var mails = new Mails();
+            var message = "mail failure " + Guid.NewGuid();
+            EmailLog.Initialize("tests", "dev", mails);
+            EmailLog.SendLogEmail("Nightly report", "a@mail.example;b@mail.example", "line one");
+            EmailLog.SendLogEmail(new Exception(message), "first");
+            EmailLog.SendLogEmail(new Exception(message), "second");
+
+            Assert.Equal(2, mails.Sent.Count);
+            Assert.Equal("Nightly report", mails.Sent[0].Subject);
+            Assert.Equal(new[] { "a@mail.example", "b@mail.example" }, mails.Sent[0].To.Select(a => a.Address));
+            Assert.StartsWith("Source: tests" + Environment.NewLine + "dev" + Environment.NewLine, mails.Sent[0].Body);
+            Assert.Contains("line one", mails.Sent[0].Body);
+            Assert.Equal(message, mails.Sent[1].Subject);
+            Assert.Equal("error@mail.example", mails.Sent[1].From.Address);
+            Assert.Contains("first", mails.Sent[1].Body);
         }
 
         private class Doc
@@ -224,6 +224,15 @@ namespace Prilavel.Tests
             Assert.Equal(new[] { "b", "c" }, cache.GetAll().Select(d => d.Id).OrderBy(i => i));
             Assert.False(cache.TryGet("a", out _));
             Assert.True(cache.TryGet("c", out var c) && !c.Deleted);
+
+            // A document that changes while a fetch runs comes with the next refresh.
+            var late = new Doc { Id = "d", Modified = DateTime.UtcNow };
+            cache = new CachedRepository<string, Doc>(
+                after => { var found = docs.Where(d => d.Modified > after).ToList(); Thread.Sleep(20); late.Modified = DateTime.UtcNow; docs.Add(late); return found; },
+                () => docs.Max(d => d.Modified), d => d.Id, TimeSpan.FromHours(1), null);
+            Assert.False(cache.TryGet("d", out _));
+            cache.RefreshCache();
+            Assert.True(cache.TryGet("d", out _));
         }
 
         [Fact]

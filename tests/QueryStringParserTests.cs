@@ -61,6 +61,8 @@ namespace Prilavel.Tests
         {
             Assert.Equal("eq(add(a,mul(2,b)),8)", Show(Filter("a add 2 mul b eq 8")));
             Assert.Equal("or(and(a,b),c)", Show(Filter("a and b or c")));
+            Assert.Equal("or(or(a,and(and(b,c),d)),e)", Show(Filter("a or b and c and d or e")));
+            Assert.Equal("and(or(a,b),c)", Show(Filter("(a or b) and c")));
             Assert.Equal("sub(sub(a,b),c)", Show(Filter("a sub b sub c")));
             Assert.Equal("eq(not(a),b)", Show(Filter("not a eq b")));
             Assert.Equal("eq(mod(a,2),0)", Show(Filter("a mod 2 eq 0")));
@@ -80,6 +82,7 @@ namespace Prilavel.Tests
 
             Assert.Equal(0.0015, (double)Filter("1.5E-3").DynamicValue);
             Assert.Equal(-42L, (long)Filter("-42").DynamicValue);
+            Assert.Equal("eq(a,1)", Show(Filter("a eq 1 ")));
             Assert.Equal(9999999999999999999d, (double)Filter("9999999999999999999").DynamicValue);
             var guid = Guid.NewGuid();
             var quoted = Filter("Id eq '" + guid + "'").Params[1];
@@ -93,7 +96,7 @@ namespace Prilavel.Tests
         [Fact]
         public void MalformedInputRaisesTheParsersExceptions()
         {
-            foreach (var value in new[] { "(a eq 1", "substringof('a',Name", "a eq 1 ", "a eq", "Id in [1,'a']", "Id in []", "a eq $", "startswith(a", "startswith(a b)", "12ab" })
+            foreach (var value in new[] { "(a eq 1", "substringof('a',Name", "a eq", "Id in [1,'a']", "Id in []", "a eq $", "startswith(a", "startswith(a b)", "12ab" })
                 Assert.Throws<InvalidQueryStringException>(() => Filter(value));
 
             foreach (var value in new[] { "a eq 5E", "a eq 5E-", "a eq 5.", "5.x" })

@@ -50,13 +50,16 @@ namespace Prilavel.Drivers
             if (_getLastModifiedTime().ToUniversalTime().Ticks <= _lastRefresh)
                 return;
 
+            // The mark is read before the fetch, so a change made while the fetch runs is fetched
+            // by the next refresh.
+            var refreshTime = DateTime.UtcNow.Ticks;
             var updates = _getModifiedAfter(new DateTime(_lastRefresh, DateTimeKind.Utc));
             // An empty batch leaves _lastRefresh untouched, so the next run asks again from the
             // same point.
             if(updates.Count() == 0)
                 return;
 
-            _lastRefresh = DateTime.UtcNow.Ticks;
+            _lastRefresh = refreshTime;
 
             _cacheLock.EnterWriteLock();
 

@@ -30,7 +30,7 @@ namespace Prilavel.Drivers
             _client = client;
             _environment = environment;
 
-            _debug = true;
+            _debug = Debugger.IsAttached;
         }
 
         public static void SendLogEmail(Exception ex, params string[] aditionalInfo)

@@ -127,8 +127,8 @@ namespace Prilavel.Drivers
         }
 
         /// <summary>
-        /// Null is written as count 0, the same as an empty array. Each element carries the same
-        /// char-count prefix as WriteUTF8String.
+        /// Null is written as count 0, the same as an empty array. Each element is written by
+        /// WriteUTF8String, so a null element gets its -1 prefix.
         /// </summary>
         public static void WriteUTF8StringArray(this BinaryWriter writer, string[] value)
         {
@@ -140,8 +140,7 @@ namespace Prilavel.Drivers
 
                 foreach (var val in value)
                 {
-                    writer.Write((Int32)val.Length);
-                    writer.Write(Encoding.UTF8.GetBytes(val));
+                    writer.WriteUTF8String(val);
                 }
             }
         }
@@ -366,7 +365,7 @@ namespace Prilavel.Drivers
         /// <summary>
         /// This copies the raw memory of the elements, so T must be blittable and elementSize must
         /// equal its byte size. For example, 3 ints need an elementSize of 4 and give 12 bytes. The
-        /// address is taken without pinning the array.
+        /// array is pinned while its memory is copied.
         /// </summary>
         public static void Write<T>(this BinaryWriter writer, T[] array, int elementSize)
         {
@@ -384,8 +383,15 @@ namespace Prilavel.Drivers
 
             var size = elementSize * array.Length;
             var data = new byte[size];
-            var srcHnd = Marshal.UnsafeAddrOfPinnedArrayElement(array, 0);
-            Marshal.Copy(srcHnd, data, 0, size);
+            var handle = GCHandle.Alloc(array, GCHandleType.Pinned);
+            try
+            {
+                Marshal.Copy(handle.AddrOfPinnedObject(), data, 0, size);
+            }
+            finally
+            {
+                handle.Free();
+            }
             writer.Write(array.Length);
             writer.Write(data);
         }

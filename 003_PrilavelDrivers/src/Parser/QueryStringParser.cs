@@ -173,7 +173,7 @@ namespace Prilavel.Drivers.Parser
         /// <summary>
         /// Each continuation reuses the operator token as the tree node and nests the earlier
         /// result as its first param. For example, "a and b or c" becomes or(and(a,b),c), which is
-        /// left-associative.
+        /// left-associative, and "a or b and c" becomes or(a,and(b,c)).
         /// </summary>
         private static Token ReadComparisonLogicalCont(List<Token> tokens, Token first, ref int index)
         {
@@ -199,11 +199,26 @@ namespace Prilavel.Drivers.Parser
                 throw new InvalidQueryStringException("Unexpected end of function");
             }
 
+            var second = ReadComparisonLogical(tokens, ref index);
+
+            // "and" binds tighter than "or": the right side of an "or" takes the "and"s after it.
+            while (comp.Value == "or" && index < tokens.Count && tokens[index].Type == type && tokens[index].Value == "and")
+            {
+                var and = tokens[index++];
+                if (index >= tokens.Count)
+                {
+                    throw new InvalidQueryStringException("Unexpected end of function");
+                }
+
+                and.Params = new List<Token>() { second, ReadComparisonLogical(tokens, ref index) };
+                second = and;
+            }
+
             comp.Params =
                 new List<Token>()
                 {
                     first,
-                    ReadComparisonLogical(tokens, ref index)
+                    second
                 };
 
             // The recursive continuation never returns null, because it returns either first or a
@@ -382,8 +397,7 @@ namespace Prilavel.Drivers.Parser
 
 
         /// <summary>
-        /// Returns null when the token cannot start a factor, such as an unmatched ')' or an
-        /// operator. Callers store that null as a param.
+        /// Throws when the token cannot start a factor, such as an unmatched ')' or an operator.
         /// </summary>
         private static Token ReadFactor(List<Token> tokens, ref int index)
         {
@@ -426,6 +440,10 @@ namespace Prilavel.Drivers.Parser
             else if (token.Type == TokenType.Delimiter && token.Value == "[")
             {
                 exp = ReadList(tokens, ref index);
+            }
+            else
+            {
+                throw new InvalidQueryStringException("Unexpected token " + token.Value);
             }
 
             return exp;
@@ -587,6 +605,7 @@ namespace Prilavel.Drivers.Parser
         public static List<Token> ReadTokens(string value)
         {
             var tokens = new List<Token>();
+            value = value.TrimEnd(' ');
 
             int i = 0;
             while (i < value.Length)
@@ -617,8 +636,8 @@ namespace Prilavel.Drivers.Parser
 
             if (ReadDelimiter(value, ref index, out token))
             {
-                // Spaces are delimiters but are not emitted. A trailing space recurses with index
-                // at the end, finds nothing to read, and throws InvalidQueryStringException.
+                // Spaces are delimiters but are not emitted. ReadTokens trims trailing spaces, so
+                // the recursion always has a token to read.
                 return token.Value == " " ? ReadToken(value, ref index) : token;
             }
 
