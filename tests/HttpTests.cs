@@ -73,11 +73,17 @@ namespace Prilavel.Tests
             Assert.Equal("GET", echo.Method);
             Assert.Equal("one", echo.Header);
 
-            var form = await requester.UploadValuesAndGetBytes(_server.Url + "echo", new NameValueCollection { { "a", "1" }, { "b", "two" } });
-            Assert.Equal("a=1&b=two", JsonConvert.DeserializeObject<Echo>(Encoding.UTF8.GetString(form)).Body);
+            var form = await requester.UploadValuesAndGetBytes(_server.Url + "echo", new NameValueCollection { { "a", "1" }, { "b", "two" }, { "c", "x&y=z é" } });
+            var fields = System.Web.HttpUtility.ParseQueryString(JsonConvert.DeserializeObject<Echo>(Encoding.UTF8.GetString(form)).Body);
+            Assert.Equal(new[] { "1", "two", "x&y=z é" }, new[] { fields["a"], fields["b"], fields["c"] });
 
             await requester.PostJson(_server.Url + "post", new { Id = 3 });
             Assert.Equal("application/json {\"Id\":3}", _posted);
+            for (var i = 0; i < 3; i++)
+            {
+                var post = requester.PostJson(_server.Url + "echo", i);
+                Assert.Same(post, await Task.WhenAny(post, Task.Delay(10000)));
+            }
 
             Assert.Equal(new DateTime(2026, 12, 1, 10, 0, 0, DateTimeKind.Utc), (await requester.GetModifiedDate(_server.Url + "modified")).Value.ToUniversalTime());
             Assert.InRange((await requester.GetModifiedDate(_server.Url + "bytes")).Value.ToUniversalTime(), DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow.AddMinutes(5));

@@ -27,6 +27,9 @@ namespace Prilavel.Tests
 
             Assert.Equal("Hello Ana from Lisboa, Ana!", tokens.Replace("Hello {NAME} from {city}, {name}!"));
             Assert.Equal("no tokens", new TokenReplaceList().Replace("no tokens"));
+
+            var overlapping = new TokenReplaceList { { "abc", "1" }, { "bcd", "2" }, { null, "x" }, { "", "y" } };
+            Assert.Equal("1de 2=2", overlapping.Replace("abcde bcd=bcd"));
         }
 
         [Fact]
@@ -67,8 +70,7 @@ namespace Prilavel.Tests
             Assert.Equal(guid, CryptoService.GetMD5Guid(Encoding.UTF8.GetBytes("abc")));
             Assert.Equal("900150983cd24fb0d6963f7d28e17f72", CryptoService.GetHash(guid));
 
-            // Upper-case hex with the leading zero of each byte dropped ("01" gives "1").
-            Assert.Equal("90150983CD24FB0D6963F7D28E17F72", MD5Helper.GetMD5("abc"));
+            Assert.Equal("900150983CD24FB0D6963F7D28E17F72", MD5Helper.GetMD5("abc"));
             var read = Text("abc");
             read.ReadByte();
             Assert.Equal(MD5Helper.GetMD5("abc"), MD5Helper.GetMD5(read));
@@ -99,7 +101,7 @@ namespace Prilavel.Tests
             Assert.Contains("Key: K-42", text);
 
             var aggregate = new AggregateException(new Exception("first"), new Exception("second")).ToStringRecursive();
-            Assert.Equal(2, aggregate.Split(new[] { "Message: first" }, StringSplitOptions.None).Length - 1);
+            Assert.Equal(1, aggregate.Split(new[] { "Message: first" }, StringSplitOptions.None).Length - 1);
             Assert.Contains("Message: second", aggregate);
         }
 
@@ -156,7 +158,9 @@ namespace Prilavel.Tests
         [Fact]
         public void SmallHelpersHoldTheirRules()
         {
-            Assert.Equal(100, Enumerable.Range(0, 100).Select(i => LongGuid.New()).Distinct().Count());
+            var longs = new long[4][];
+            System.Threading.Tasks.Parallel.For(0, 4, t => longs[t] = Enumerable.Range(0, 200000).Select(i => LongGuid.New()).ToArray());
+            Assert.Equal(800000, longs.SelectMany(l => l).Distinct().Count());
             var ids = Enumerable.Range(0, 50).Select(i => StringGuid.NewGuid(12)).ToList();
             Assert.All(ids, id => Assert.Matches("^[0-9A-Za-z]{12}$", id));
             Assert.Equal(10, StringGuid.NewGuid().Length);

@@ -111,7 +111,8 @@ namespace Prilavel.Tools
 					}
 
 					var stream = new MemoryStream();
-					item.Open().CopyTo(stream);
+					using (var entry = item.Open())
+						entry.CopyTo(stream);
 					stream.Position = 0;
 
 					// Without fullNames, two entries with the same file name in different folders

@@ -28,8 +28,8 @@ namespace Prilavel.Tools
 				serializer.Serialize(ex, builder);
 			}
 
-			// Aggregate inners are written, then InnerException, which for an AggregateException
-			// is the first inner again, so it appears twice.
+			// Aggregate inners are written instead of InnerException, which for an
+			// AggregateException is the first inner again.
 			if (ex is AggregateException)
 			{
 				foreach (var inner in (ex as AggregateException).InnerExceptions)
@@ -37,8 +37,8 @@ namespace Prilavel.Tools
 					AppendToStringBuilder(inner, builder);
 				}
 			}
-
-			AppendToStringBuilder(ex.InnerException, builder);
+			else
+				AppendToStringBuilder(ex.InnerException, builder);
 		}
 
 		public static string ToStringRecursive(this Exception ex)

@@ -65,16 +65,15 @@ namespace Prilavel.Tools
 	        using (var writer = new StreamWriter(stream))
 	        {
 	            bool first = true;
-	            // Keys and values are written without URL encoding, so '&' or '=' inside them
-	            // changes the form.
+	            // Keys and values are URL encoded, so '&' or '=' inside them stays in the field.
 	            foreach (string key in values.AllKeys)
 	            {
 	                if(!first)
                         writer.Write("&");
 
-	                writer.Write(key);
+	                writer.Write(WebUtility.UrlEncode(key));
 	                writer.Write("=");
-	                writer.Write(values[key]);
+	                writer.Write(WebUtility.UrlEncode(values[key]));
 	                first = false;
 	            }
 	        }
@@ -104,8 +103,8 @@ namespace Prilavel.Tools
             }
             try
             {
-                // The response is awaited only to surface errors and is not disposed.
-                await req.GetResponseAsync().ConfigureAwait(false);
+                // The response is awaited only to surface errors, then disposed.
+                (await req.GetResponseAsync().ConfigureAwait(false)).Dispose();
             }
             catch (WebException ex)
             {

@@ -62,9 +62,8 @@ namespace Prilavel.Tools
 
 			for (var i = 0; i < 16; i++)
 			{
-				// "X" drops leading zeros, so a byte 0x0A gives "A" and the string can be shorter
-				// than 32; not comparable with CryptoService hashes.
-				builder.Append(hash[i].ToString("X"));
+				// Two upper-case digits a byte, so a byte 0x0A gives "0A".
+				builder.Append(hash[i].ToString("X2"));
 			}
 
 			return builder.ToString();

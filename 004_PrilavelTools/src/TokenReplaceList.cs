@@ -9,8 +9,9 @@ namespace Prilavel.Tools
     {
         public void Add(string text, string replacement)
         {
-            // The entry is dropped only when both text and replacement are blank.
-            if(string.IsNullOrWhiteSpace(text) && string.IsNullOrWhiteSpace(replacement))
+            // An empty text, which would match everywhere, is dropped; a blank one only when the
+            // replacement is blank too.
+            if(string.IsNullOrEmpty(text) || string.IsNullOrWhiteSpace(text) && string.IsNullOrWhiteSpace(replacement))
                 return;
 
             base.Add(new TokenReplace(text, replacement));
@@ -43,7 +44,6 @@ namespace Prilavel.Tools
 
             foreach (var token in this)
             {
-                // An empty token text matches at 0 on every search and never lets the loop end.
                 token.Index = lower.IndexOf(token.Text);
             }
 
@@ -52,6 +52,13 @@ namespace Prilavel.Tools
 
             while ((next = GetFirstToken()) != null)
             {
+                // A match that started inside replaced text is searched again after it.
+                if (next.Index < offset)
+                {
+                    next.Index = lower.IndexOf(next.Text, offset);
+                    continue;
+                }
+
                 if (offset < next.Index)
                 {
                     builder.Append(text, offset, next.Index - offset);
@@ -59,8 +66,7 @@ namespace Prilavel.Tools
                 }
 
                 builder.Append(next.Replacement);
-                // Skips the matched text; a later token starting inside it is then copied from
-                // offset on the next pass.
+                // Skips the matched text.
                 offset += next.Text.Length;
 
                 next.Index = lower.IndexOf(next.Text, offset);

@@ -18,13 +18,14 @@ namespace Prilavel.Tools.Http
 		public abstract Task<HttpResponseMessage> Execute();
 		
 		/// <summary>
-		/// Any non-success status becomes a plain Exception carrying the status code, url and
-		/// reason phrase.
+		/// Any non-success status disposes the response and becomes a plain Exception carrying the
+		/// status code, url and reason phrase.
 		/// </summary>
 		protected void Validate(HttpResponseMessage response)
 		{
 			if (!response.IsSuccessStatusCode)
 			{
+				response.Dispose();
 				throw new Exception(string.Format("Error {0} requesting {1}. \r\n{2}", response.StatusCode, _url, response.ReasonPhrase));
 			}
 		}
