@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -74,8 +75,8 @@ namespace Prilavel.Tests
             Assert.Equal("one", echo.Header);
 
             var form = await requester.UploadValuesAndGetBytes(_server.Url + "echo", new NameValueCollection { { "a", "1" }, { "b", "two" }, { "c", "x&y=z é" } });
-            var fields = System.Web.HttpUtility.ParseQueryString(JsonConvert.DeserializeObject<Echo>(Encoding.UTF8.GetString(form)).Body);
-            Assert.Equal(new[] { "1", "two", "x&y=z é" }, new[] { fields["a"], fields["b"], fields["c"] });
+            var fields = JsonConvert.DeserializeObject<Echo>(Encoding.UTF8.GetString(form)).Body.Split('&').Select(f => WebUtility.UrlDecode(f.Split('=')[1]));
+            Assert.Equal(new[] { "1", "two", "x&y=z é" }, fields);
 
             await requester.PostJson(_server.Url + "post", new { Id = 3 });
             Assert.Equal("application/json {\"Id\":3}", _posted);
