@@ -55,8 +55,7 @@ namespace Prilavel.Catalog.Publisher.Updater
 
         public void VerifyOpenProcess() 
         {
-            var runningProcesses = Process.GetProcesses();
-            var isRunning = runningProcesses.Any(p => _processNames.Contains(p.ProcessName));
+            var isRunning = Process.GetProcesses().Any(p => _processNames.Contains(p.ProcessName));
             if (!isRunning)
                 return;
 
@@ -66,8 +65,7 @@ namespace Prilavel.Catalog.Publisher.Updater
                 return;
             }
 
-            var shouldKill = OnRequireCloseOpenProcess();
-            if (shouldKill)
+            if (OnRequireCloseOpenProcess())
             {
                 KillProcesses();
                 return;
@@ -78,8 +76,7 @@ namespace Prilavel.Catalog.Publisher.Updater
 
         public void KillProcesses() 
         {
-            var allProcesses = Process.GetProcesses();
-            foreach (var process in allProcesses)
+            foreach (var process in Process.GetProcesses())
                 if (_processNames.Contains(process.ProcessName))
                 {
                     process.Kill();
