@@ -303,14 +303,14 @@ namespace Prilavel.Contents
         {
             // This only checks whether the primary has the file; the probe stream is disposed
             // right away and the file is decompressed from a fresh read.
-            var primaryResult = false;
+            var primaryHasFile = false;
 
             using (var stream = _primary.GetStream(name))
             {
-                primaryResult = stream != null;
+                primaryHasFile = stream != null;
             }
 
-            if (primaryResult)
+            if (primaryHasFile)
             {
                 return _primary.GetDecompressed(name);
             }

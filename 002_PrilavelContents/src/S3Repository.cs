@@ -268,7 +268,7 @@ namespace Prilavel.Contents
 		{
 			// The hash covers all the streams in dictionary order, so the same files in a
 			// different order can give a different name.
-			var md5 = MD5Helper.GetMD5((IEnumerable<Stream>)files.Values);
+			var md5 = MD5Helper.GetMD5(files.Values);
 			var outName = Path.ChangeExtension(md5, extension);
 
 			using (var compressed = CompressorHelper.Compress(files, level))
