@@ -148,9 +148,7 @@ namespace Prilavel.Drivers.Parser
         private static Token BuildTokenTree(List<Token> tokens)
         {
             int index = 0;
-            Token exp = ReadExpression(tokens, ref index);
-
-            return exp;
+            return ReadExpression(tokens, ref index);
         }
 
 
@@ -182,13 +180,11 @@ namespace Prilavel.Drivers.Parser
                 return first;
             }
 
-            var next = tokens[index];
-            var comp = next;
-            const TokenType type = TokenType.Operator;
+            var comp = tokens[index];
 
             // A token that is not a logical operator ends this level and is left at index for the
             // caller.
-            if (next.Type != type || !LogOperators.Contains(next.Value))
+            if (comp.Type != TokenType.Operator || !LogOperators.Contains(comp.Value))
             {
                 return first;
             }
@@ -202,7 +198,7 @@ namespace Prilavel.Drivers.Parser
             var second = ReadComparisonLogical(tokens, ref index);
 
             // "and" binds tighter than "or": the right side of an "or" takes the "and"s after it.
-            while (comp.Value == "or" && index < tokens.Count && tokens[index].Type == type && tokens[index].Value == "and")
+            while (comp.Value == "or" && index < tokens.Count && tokens[index].Type == TokenType.Operator && tokens[index].Value == "and")
             {
                 var and = tokens[index++];
                 if (index >= tokens.Count)
@@ -248,11 +244,9 @@ namespace Prilavel.Drivers.Parser
                 return first;
             }
 
-            var next = tokens[index];
-            var comp = next;
-            const TokenType type = TokenType.Operator;
+            var comp = tokens[index];
 
-            if (next.Type != type || !CompOperators.Contains(next.Value))
+            if (comp.Type != TokenType.Operator || !CompOperators.Contains(comp.Value))
             {
                 return first;
             }
@@ -295,11 +289,9 @@ namespace Prilavel.Drivers.Parser
                 return first;
             }
 
-            var next = tokens[index];
-            var comp = next;
-            const TokenType type = TokenType.Operator;
+            var comp = tokens[index];
 
-            if (next.Type != type || !AddOperators.Contains(next.Value))
+            if (comp.Type != TokenType.Operator || !AddOperators.Contains(comp.Value))
             {
                 return first;
             }
@@ -335,8 +327,7 @@ namespace Prilavel.Drivers.Parser
             if (index < tokens.Count)
             {
                 var notExp = tokens[index];
-                const TokenType type = TokenType.Operator;
-                if (notExp.Type == type && notExp.Value == "not")
+                if (notExp.Type == TokenType.Operator && notExp.Value == "not")
                 {
                     index++;
                     if (index >= tokens.Count)
@@ -344,10 +335,9 @@ namespace Prilavel.Drivers.Parser
                         throw new InvalidQueryStringException("Unexpected end of function");
                     }
 
-                    Token neededParam = ReadFactor(tokens, ref index);
                     notExp.Params = new List<Token>()
                     {
-                        neededParam
+                        ReadFactor(tokens, ref index)
                     };
 
                     return notExp;
@@ -364,11 +354,9 @@ namespace Prilavel.Drivers.Parser
                 return first;
             }
 
-            var next = tokens[index];
-            var exp = next;
-            const TokenType type = TokenType.Operator;
+            var exp = tokens[index];
 
-            if (next.Type != type || !MulOperators.Contains(next.Value))
+            if (exp.Type != TokenType.Operator || !MulOperators.Contains(exp.Value))
             {
                 return first;
             }
