@@ -19,7 +19,7 @@ namespace Prilavel.Drivers
         public void Send(MailMessage message)
         {
             var result = _client.SendEmailAsync(message.GetSendGridMessage()).Result;
-            if (result.StatusCode >= (System.Net.HttpStatusCode)400)
+            if (result.StatusCode >= System.Net.HttpStatusCode.BadRequest)
                 throw new System.Exception("Erro enviando e-mail: " + result.StatusCode + "\r\n" + result.Body.ReadAsStringAsync().Result);
         }
 
@@ -29,7 +29,7 @@ namespace Prilavel.Drivers
         public async Task SendAsync(MailMessage message)
         {
             var result = await _client.SendEmailAsync(message.GetSendGridMessage());
-            if (result.StatusCode >= (System.Net.HttpStatusCode)400)
+            if (result.StatusCode >= System.Net.HttpStatusCode.BadRequest)
                 throw new System.Exception("Erro enviando e-mail: " + result.StatusCode + "\r\n" + result.Body.ReadAsStringAsync().Result);
         }
     }

@@ -45,9 +45,7 @@ namespace Prilavel.Drivers
 
             // Compares as sets once counts match, so repeats are not weighed: {"a","a","b"} equals
             // {"a","b","b"}.
-            var any1 = c1.Except(c2).Any() || c2.Except(c1).Any();
-
-            return !any1;
+            return !(c1.Except(c2).Any() || c2.Except(c1).Any());
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace Prilavel.Drivers
             /// </summary>
             public PeriodicJob(JobCallback callback, TimeSpan interval, TimeSpan? dueTime)
             {
-                var timer = new TimerCallback((obj) =>
+                var timerCallback = new TimerCallback((obj) =>
                 {
                     try
                     {
@@ -34,7 +34,7 @@ namespace Prilavel.Drivers
                     }
                 });
 
-                _timer = new Timer(timer, null, dueTime ?? TimeSpan.Zero, interval);
+                _timer = new Timer(timerCallback, null, dueTime ?? TimeSpan.Zero, interval);
             }
 
             /// <summary>
@@ -44,7 +44,7 @@ namespace Prilavel.Drivers
             /// </summary>
             public PeriodicJob(AsyncJobCallback callback, TimeSpan interval, TimeSpan? dueTime)
             {
-                var timer = new TimerCallback(async (obj) =>
+                var timerCallback = new TimerCallback(async (obj) =>
                 {
                     try
                     {
@@ -56,7 +56,7 @@ namespace Prilavel.Drivers
                     }
                 });
 
-                _timer = new Timer(timer, null, dueTime ?? TimeSpan.Zero, interval);
+                _timer = new Timer(timerCallback, null, dueTime ?? TimeSpan.Zero, interval);
             }
 
             public void Stop()

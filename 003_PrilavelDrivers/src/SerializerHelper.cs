@@ -18,13 +18,13 @@ namespace Prilavel.Drivers
         public static void WriteAsJson(this BinaryWriter writer, object value)
         {
             if (value == null)
-                writer.Write((Int32)0);
+                writer.Write(0);
             else
             {
                 var json = JsonConvert.SerializeObject(value);
                 var bytes = Encoding.UTF8.GetBytes(json);
 
-                writer.Write((Int32)bytes.Length);
+                writer.Write(bytes.Length);
                 if (bytes.Length > 0)
                     writer.Write(bytes);
             }
@@ -104,10 +104,10 @@ namespace Prilavel.Drivers
         public static void WriteUTF8String(this BinaryWriter writer, string value)
         {
             if (value == null)
-                writer.Write((Int32)(-1));
+                writer.Write(-1);
             else
             {
-                writer.Write((Int32)value.Length);
+                writer.Write(value.Length);
                 writer.Write(Encoding.UTF8.GetBytes(value));
             }
         }
@@ -118,10 +118,10 @@ namespace Prilavel.Drivers
         public static void WriteUnicodeString(this BinaryWriter writer, string value)
         {
             if (value == null)
-                writer.Write((Int32)(-1));
+                writer.Write(-1);
             else
             {
-                writer.Write((Int32)value.Length);
+                writer.Write(value.Length);
                 writer.Write(Encoding.Unicode.GetBytes(value));
             }
         }
@@ -133,10 +133,10 @@ namespace Prilavel.Drivers
         public static void WriteUTF8StringArray(this BinaryWriter writer, string[] value)
         {
             if (value == null)
-                writer.Write((Int32)0);
+                writer.Write(0);
             else
             {
-                writer.Write((Int32)value.Length);
+                writer.Write(value.Length);
 
                 foreach (var val in value)
                 {
@@ -230,11 +230,11 @@ namespace Prilavel.Drivers
         {
             if (values == null)
             {
-                writer.Write((Int32)(-1));
+                writer.Write(-1);
             }
             else
             {
-                writer.Write((Int32)values.Count);
+                writer.Write(values.Count);
                 for (int i = 0; i < values.Count; i++)
                 {
                     eachKey(values.Keys.ElementAt(i));
@@ -267,11 +267,11 @@ namespace Prilavel.Drivers
         {
             if (values == null)
             {
-                writer.Write((Int32)(-1));
+                writer.Write(-1);
             }
             else
             {
-                writer.Write((Int32)values.Count);
+                writer.Write(values.Count);
                 foreach (var value in values)
                     eachValue(value);
             }
@@ -301,11 +301,11 @@ namespace Prilavel.Drivers
         {
             if (values == null)
             {
-                writer.Write((Int32)(-1));
+                writer.Write(-1);
             }
             else
             {
-                writer.Write((Int32)values.Length);
+                writer.Write(values.Length);
                 foreach (var value in values)
                     eachValue(value);
             }
@@ -322,7 +322,7 @@ namespace Prilavel.Drivers
                 var list = new T[count];
                 for (int i = 0; i < count; i++)
                 {
-                    list[i] = (eachValue());
+                    list[i] = eachValue();
                 }
                 return list;
             }
@@ -332,11 +332,11 @@ namespace Prilavel.Drivers
         {
             if (values == null)
             {
-                writer.Write((Int32)(-1));
+                writer.Write(-1);
             }
             else
             {
-                writer.Write((Int32)values.Count);
+                writer.Write(values.Count);
                 foreach (var value in values)
                     eachValue(value);
             }
