@@ -30,9 +30,9 @@ namespace Prilavel.Tools
 
 			// Aggregate inners are written instead of InnerException, which for an
 			// AggregateException is the first inner again.
-			if (ex is AggregateException)
+			if (ex is AggregateException aggregate)
 			{
-				foreach (var inner in (ex as AggregateException).InnerExceptions)
+				foreach (var inner in aggregate.InnerExceptions)
 				{
 					AppendToStringBuilder(inner, builder);
 				}

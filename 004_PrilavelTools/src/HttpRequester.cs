@@ -39,8 +39,7 @@ namespace Prilavel.Tools
 				req.Headers.Add(s.Key, s.Value);
 			try
 			{
-                var webReq = await req.GetResponseAsync().ConfigureAwait(false);
-			    using (var resp = (HttpWebResponse) webReq)
+			    using (var resp = await req.GetResponseAsync().ConfigureAwait(false))
 			    using (var stream = resp.GetResponseStream())
 			    using (var reader = new StreamReader(stream))
 			    {
@@ -79,8 +78,7 @@ namespace Prilavel.Tools
 	        }
             try
             {
-                var webReq = req.GetResponseAsync().ConfigureAwait(false);
-                using (var stream = (await webReq).GetResponseStream())
+                using (var stream = (await req.GetResponseAsync().ConfigureAwait(false)).GetResponseStream())
                 {
                     return stream.ToByteArray();
                 }
@@ -122,9 +120,7 @@ namespace Prilavel.Tools
                 req.UserAgent = ".NET Framework Test Client";
                 req.Method = WebRequestMethods.Http.Head;
 
-                var resp = await req.GetResponseAsync().ConfigureAwait(false);
-
-                using (resp)
+                using (var resp = await req.GetResponseAsync().ConfigureAwait(false))
                 {
                     // Falls back to the Date header when Last-Modified is absent; any failure,
                     // including a missing Date, yields null.
@@ -158,9 +154,7 @@ namespace Prilavel.Tools
             req.UserAgent = ".NET Framework Test Client";
             req.Method = WebRequestMethods.Http.Get;
 
-            var resp = await req.GetResponseAsync().ConfigureAwait(false);
-
-            using (resp)
+            using (var resp = await req.GetResponseAsync().ConfigureAwait(false))
             using (var respStream = resp.GetResponseStream())
             {
                 var target = new MemoryStream();
